@@ -12,10 +12,7 @@ namespace WindowsFormsApplication1
    
 	private bool pic_init = false;
 
-	/// <summary>
-	/// The reset argument is a copy, so setting it to false here does not clear the caller's flag.
-	/// </summary>
-	public void updateCup(bool water, bool coffe, bool reset, System.Windows.Forms.PictureBox pic_Coffe)
+	public void updateCup(bool water, bool coffe, ref bool reset, System.Windows.Forms.PictureBox pic_Coffe)
 	{
 		if(water) quantitywater+=2;
 		if(coffe) quantitycoffe+=2;

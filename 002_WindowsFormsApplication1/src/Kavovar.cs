@@ -227,7 +227,7 @@ namespace WindowsFormsApplication1
             }
                 // The cup gets the same resetCup flag, so it is emptied in the tick that scores
                 // it.
-                cup.updateCup(waterOut, coffeOut, resetCup, pic_Coffe); //obsah hrnku
+                cup.updateCup(waterOut, coffeOut, ref resetCup, pic_Coffe); //obsah hrnku
             //destrukce
             if (destroyMeltedCoffe)
             {
