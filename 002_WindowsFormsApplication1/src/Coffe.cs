@@ -53,9 +53,7 @@ namespace WindowsFormsApplication1
 			CoffeOUT = false;
 			WaterOUT = true;	
 		}
-		// goodCoffe is decremented even when it is already zero, so it goes negative while plain
-		// water runs and has to be ground back up past zero before coffee comes out again.
-		goodCoffe--;
+		if(goodCoffe>0) goodCoffe--;
 	    }
 		else
 		{
