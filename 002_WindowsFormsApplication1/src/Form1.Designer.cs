@@ -315,7 +315,6 @@ namespace WindowsFormsApplication1
             this.lbl_teplota.Name = "lbl_teplota";
             this.lbl_teplota.Size = new System.Drawing.Size(0, 13);
             this.lbl_teplota.TabIndex = 24;
-            this.lbl_teplota.Text = "";
             // 
             // lbl_nadrz
             // 
@@ -324,7 +323,6 @@ namespace WindowsFormsApplication1
             this.lbl_nadrz.Name = "lbl_nadrz";
             this.lbl_nadrz.Size = new System.Drawing.Size(0, 13);
             this.lbl_nadrz.TabIndex = 25;
-            this.lbl_nadrz.Text = "";
             // 
             // lbl_boiler
             // 
@@ -333,7 +331,6 @@ namespace WindowsFormsApplication1
             this.lbl_boiler.Name = "lbl_boiler";
             this.lbl_boiler.Size = new System.Drawing.Size(0, 13);
             this.lbl_boiler.TabIndex = 26;
-            this.lbl_boiler.Text = "";
             // 
             // lbl_kvalita
             // 
@@ -342,7 +339,6 @@ namespace WindowsFormsApplication1
             this.lbl_kvalita.Name = "lbl_kvalita";
             this.lbl_kvalita.Size = new System.Drawing.Size(0, 13);
             this.lbl_kvalita.TabIndex = 27;
-            this.lbl_kvalita.Text = "";
             // 
             // lbl_pocetHrnku
             // 
@@ -351,7 +347,6 @@ namespace WindowsFormsApplication1
             this.lbl_pocetHrnku.Name = "lbl_pocetHrnku";
             this.lbl_pocetHrnku.Size = new System.Drawing.Size(0, 13);
             this.lbl_pocetHrnku.TabIndex = 28;
-            this.lbl_pocetHrnku.Text = "";
             // 
             // lbl_prumer
             // 
@@ -360,7 +355,6 @@ namespace WindowsFormsApplication1
             this.lbl_prumer.Name = "lbl_prumer";
             this.lbl_prumer.Size = new System.Drawing.Size(0, 13);
             this.lbl_prumer.TabIndex = 29;
-            this.lbl_prumer.Text = "";
             // 
             // lbl_preteceni
             // 
@@ -369,7 +363,6 @@ namespace WindowsFormsApplication1
             this.lbl_preteceni.Name = "lbl_preteceni";
             this.lbl_preteceni.Size = new System.Drawing.Size(0, 13);
             this.lbl_preteceni.TabIndex = 30;
-            this.lbl_preteceni.Text = "";
             // 
             // timer1
             // 
