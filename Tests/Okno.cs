@@ -3,6 +3,9 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using WindowsFormsApplication1;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests
 {
