@@ -82,6 +82,9 @@ namespace Tests
             o.Zaskrtni("chb_mlynek", true);
             o.Takty(11);
             Assert.True(o.Ukazuje("pic_mlynek", R.mlynek_on));
+            var obr = o.Obr("pic_mlynek").Image;
+            o.Takty(1);
+            Assert.Same(obr, o.Obr("pic_mlynek").Image); //obrázek se nenačítá každý takt znovu
             Assert.Equal(3, o.Obr("pict_boxCoffe").Height); //10 dávek po 0.3 px
             Assert.Equal(o.Obr("PressDOWN").Top, o.Obr("pict_boxCoffe").Bottom);
             o.Zaskrtni("chb_mlynek", false);
@@ -100,10 +103,12 @@ namespace Tests
             o.Takty(100);
             Assert.True(o.Ukazuje("pressUP_downLimit", R.snimac_zap));
             Assert.True(o.kavovar.press1DownLim);
+            var snimac = o.Obr("pressUP_downLimit").Image;
             Assert.True(horni.Bottom < spodni.Top);
             int dole = horni.Top;
             o.Takty(10);
             Assert.Equal(dole, horni.Top);
+            Assert.Same(snimac, o.Obr("pressUP_downLimit").Image); //obrázek se nenačítá každý takt znovu
             o.Zaskrtni("chb_press1Down", false);
             o.Zaskrtni("chb_press1Up", true);
             o.Takty(150);
@@ -153,7 +158,7 @@ namespace Tests
             o.Takty(5);
             Assert.True(o.kavovar.coffeOut);
             Assert.Equal(16, hrnek.Height);
-            Assert.Equal(85, o.kavovar.CoffeQuality); //pod 15 °C -3 za takt
+            Assert.Equal(60, o.kavovar.CoffeQuality); //pod 15 °C -8 za takt, víc než -6 od 15 do 30 °C
             o.Takty(1);
             Assert.True(o.kavovar.waterOut && !o.kavovar.coffeOut);
             o.Takty(47); //hrnek 104, přetečení se pozná v dalším taktu
@@ -167,12 +172,12 @@ namespace Tests
         {
             o.Naplnit(50, 50);
             o.Klik("Valve_HotWater");
-            o.Takty(10); //hrnek 20, kvalita 70
+            o.Takty(10); //hrnek 20, kvalita 20
             o.Klik("Valve_HotWater");
             o.Klik("btn_novyHrnek");
             o.Takty(3);
             Assert.Equal(1, o.kavovar.NbOfCups);
-            Assert.Equal(70, o.kavovar.AverageQuality);
+            Assert.Equal(20, o.kavovar.AverageQuality);
             Assert.Equal(6, o.Obr("pic_Coffe").Height);
             o.Klik("Valve_HotWater");
             o.Takty(2); //hrnek 4 - pod 10 je za 0
@@ -180,7 +185,7 @@ namespace Tests
             o.Klik("btn_novyHrnek");
             o.Takty(1);
             Assert.Equal(2, o.kavovar.NbOfCups);
-            Assert.Equal(35, o.kavovar.AverageQuality);
+            Assert.Equal(10, o.kavovar.AverageQuality);
         }
 
         [Fact]
@@ -202,6 +207,9 @@ namespace Tests
             o.Takty(1);
             Assert.True(o.kavovar.ValveSteam.stats.Open);
             Assert.True(o.Ukazuje("Valve_Steam", R.valve_green));
+            var obr = o.Obr("Valve_Steam").Image;
+            o.Takty(1);
+            Assert.Same(obr, o.Obr("Valve_Steam").Image); //obrázek se nenačítá každý takt znovu
             o.Klik("Valve_Steam");
             o.Takty(1);
             Assert.True(o.Ukazuje("Valve_Steam", R.valve_red));

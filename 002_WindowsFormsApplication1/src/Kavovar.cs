@@ -20,6 +20,8 @@ namespace WindowsFormsApplication1
 
         //další komponenty kávovaru
         private Mlynek mlynek = new Mlynek();
+        private System.Drawing.Bitmap snimac_zap = Properties.Resources.snimac_zap; //obrázky snímačů se načtou jen jednou
+        private System.Drawing.Bitmap snimac_vyp = Properties.Resources.snimac_vyp;
 //promenne
         private int cylcleTime = 0;   //čas cyklu, vyuzit pro prepocitavani teploty - ale neni zde uplne dobrej napad....
         private int test_state = 0; // nejaky stav z minula...
@@ -140,43 +142,43 @@ namespace WindowsFormsApplication1
             if ((PressUP.Location.Y + PressUP.Size.Height) <= (pressUP_highLimit.Location.Y + (pressUP_highLimit.Size.Height/2)))
             {
                 PressUp.limitUp = true;
-                pressUP_highLimit.Image = Properties.Resources.snimac_zap;
+                pressUP_highLimit.Image = snimac_zap;
             }
             else
             {
                 PressUp.limitUp = false;
-                pressUP_highLimit.Image = Properties.Resources.snimac_vyp;
+                pressUP_highLimit.Image = snimac_vyp;
             }
             if((PressUP.Location.Y + PressUP.Size.Height) >= (pressUP_downLimit.Location.Y + (pressUP_downLimit.Size.Height/2)))
             {
                 PressUp.limitDown = true;
-                pressUP_downLimit.Image = Properties.Resources.snimac_zap;
+                pressUP_downLimit.Image = snimac_zap;
             }
             else
             {
                 PressUp.limitDown = false;
-                pressUP_downLimit.Image = Properties.Resources.snimac_vyp;
+                pressUP_downLimit.Image = snimac_vyp;
             }
             //limity pohybu pistu 2
             if (PressDOWN.Location.Y <= (pressDOWN_highLimit.Location.Y+(pressDOWN_highLimit.Size.Height/2)))
             {
                 PressDown.limitUp = true;
-                pressDOWN_highLimit.Image = Properties.Resources.snimac_zap;
+                pressDOWN_highLimit.Image = snimac_zap;
             }
             else
             {
                 PressDown.limitUp = false;
-                pressDOWN_highLimit.Image = Properties.Resources.snimac_vyp;
+                pressDOWN_highLimit.Image = snimac_vyp;
             }
             if ((PressDOWN.Location.Y + PressDOWN.Size.Height) >= (pressDOWN_downLimit.Location.Y + (pressDOWN_downLimit.Size.Height / 2)))
             {
                 PressDown.limitDown = true;
-                pressDOWN_downLimit.Image = Properties.Resources.snimac_zap;
+                pressDOWN_downLimit.Image = snimac_zap;
             }
             else
             {
                 PressDown.limitDown = false;
-                pressDOWN_downLimit.Image = Properties.Resources.snimac_vyp;
+                pressDOWN_downLimit.Image = snimac_vyp;
             }
             //propoj senzory s kavovarem
             press1UpLim = PressUp.limitUp;
@@ -197,7 +199,7 @@ namespace WindowsFormsApplication1
             // points.
             if (coffeOut || waterOut)
             {
-                if (BoilerTemp < 15) CoffeQuality = CoffeQuality - 3;                //orientační výpočet kvality kávy, nastaven na určitou teplotu
+                if (BoilerTemp < 15) CoffeQuality = CoffeQuality - 8;                //orientační výpočet kvality kávy, nastaven na určitou teplotu
                 else if (BoilerTemp < 30) CoffeQuality = CoffeQuality - 6;
                 else if (BoilerTemp < 50) CoffeQuality = CoffeQuality - 4.5;
                 else if (BoilerTemp < 70) CoffeQuality = CoffeQuality - 3.5;

@@ -6,6 +6,8 @@ namespace WindowsFormsApplication1
     {
         //funkce pro apdate IMAGE mlynku
         public bool mlynekRun = false; //mlynek je v pohybu
+        private System.Drawing.Bitmap mlynek_on = Properties.Resources.mlynek_on; //obrazky se nactou jen jednou
+        private System.Drawing.Bitmap mlynek_off = Properties.Resources.mlynek_off;
         /// <summary>
         /// Shows the on or off picture to match mlynekRun.
         /// </summary>
@@ -13,9 +15,9 @@ namespace WindowsFormsApplication1
         {
             if(mlynekRun)
             {
-                pic_mlynek.Image = Properties.Resources.mlynek_on;
+                pic_mlynek.Image = mlynek_on;
             }
-            else pic_mlynek.Image = Properties.Resources.mlynek_off;
+            else pic_mlynek.Image = mlynek_off;
         }
     }
 }

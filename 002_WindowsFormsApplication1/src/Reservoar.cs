@@ -27,8 +27,8 @@ namespace WindowsFormsApplication1
             {
                 WaterLevel = 500; //!!!pak lze prirovnat k nejake jednotce % k objemu nadrze
             }
-			// Outflow is cut only after the level has already gone below zero.
-			if (WaterLevel < 0) outFlow = false; //pokud nema barel vodu, neni z ceho cerpat
+			// Below zero the level is set back to 0 and the outflow is cut.
+			if (WaterLevel < 0) { WaterLevel = 0; outFlow = false; } //pokud nema barel vodu, neni z ceho cerpat
         }
 
         //image pro aktuální hladinu kapaliny v nádrži

@@ -4,6 +4,9 @@ namespace WindowsFormsApplication1
 {
     public class Valve //třída pro ventily kávovaru
     {
+        private System.Drawing.Bitmap valve_green = Properties.Resources.valve_green; //obrázky se načtou jen jednou
+        private System.Drawing.Bitmap valve_red = Properties.Resources.valve_red;
+
         public struct ValveStats //stav ventilu
         {
             public bool Open; //true - ventil je otevřený
@@ -18,8 +21,8 @@ namespace WindowsFormsApplication1
         //zobrazení stavu ventilu na jeho obrázku
         public void valveUpdate(ref ValveS ventil)
         {
-            if (ventil.stats.Open) ventil.valvePic.Image = Properties.Resources.valve_green;
-            else ventil.valvePic.Image = Properties.Resources.valve_red;
+            if (ventil.stats.Open) ventil.valvePic.Image = valve_green;
+            else ventil.valvePic.Image = valve_red;
         }
     }
 }
