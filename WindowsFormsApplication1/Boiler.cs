@@ -75,9 +75,7 @@ namespace WindowsFormsApplication1
 		/// </summary>
 		public double updateY(double novy_vstup)
 		{
-			double z = 0;
-			z = calculateY(vstup, vystup, novy_vstup);
-			return z;
+			return calculateY(vstup, vystup, novy_vstup);
 		}
 
 		public void Water_Level_Image(int max_height, ref System.Windows.Forms.PictureBox pict_box, int height_act)    //vykresleni obrazku Hadiny. max_height = maximalni vyska boileru, height_act = aktualni vyska hladiny
