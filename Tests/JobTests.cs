@@ -5,7 +5,7 @@ using R = WindowsFormsApplication1.Properties.Resources;
 
 namespace Tests
 {
-    //jedna zkouška na každou úlohu z JOBS.md, přes skutečné okno
+    //jedna zkouška na každou úlohu kávovaru, přes skutečné okno
     public class JobTests
     {
         Okno o = new Okno();
