@@ -16,7 +16,7 @@ namespace WindowsFormsApplication1
 
 		private double[]  vstup  = new double[4];	// pole s hodnotami vstupu
 		private double[] vystup  = new double[4];	// pole s hodnotami vystupu
-		private int cylcleTime = 0;
+		private int cycleTime = 0;
 
         /// <summary>
         /// Level moves 2 per call only when exactly one of the flows is on; with both on or both
@@ -114,11 +114,11 @@ namespace WindowsFormsApplication1
             Water_Level_Image(max_height, ref Boiler_pict_box, WaterLevel);
             // Temperature is recomputed only on every sixth call; on the other calls BoilerTemp
             // keeps its value.
-            cylcleTime++;
-            if (cylcleTime > 5) {
+            cycleTime++;
+            if (cycleTime > 5) {
                 
 				BoilerTemp = updateY(Boiler_HeatPower);
-				cylcleTime = 0;
+				cycleTime = 0;
 			}
     
         }
